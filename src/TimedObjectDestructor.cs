@@ -1,5 +1,7 @@
 [System.Serializable]
 public partial class TimedObjectDestructor : UnityEngine.MonoBehaviour {
+    public float timeOut;
+    public bool detachChildren;
     public TimedObjectDestructor() => timeOut = 1f;
     public virtual void Awake() => Invoke("DestroyNow", timeOut);
     public virtual void DestroyNow() {

@@ -1,7 +1,6 @@
 [System.Serializable]
 public partial class Movement : UnityEngine.MonoBehaviour {
-    public float speed;
-    public Movement() => speed = 10f;
+    public float speed = 10f;
     public virtual void Update() {
         UnityEngine.Vector3 direction = UnityEngine.Vector3.zero;
         direction.z = UnityEngine.Input.GetAxis("Vertical");

@@ -1,8 +1,7 @@
 [System.Serializable]
 public partial class TimedObjectDestructor : UnityEngine.MonoBehaviour {
-    public float timeOut;
+    public float timeOut = 1f;
     public bool detachChildren;
-    public TimedObjectDestructor() => timeOut = 1f;
     public virtual void Awake() => Invoke("DestroyNow", timeOut);
     public virtual void DestroyNow() {
         // Detached children survive; destroying the parent would also destroy them.
